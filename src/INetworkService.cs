@@ -1,6 +1,5 @@
 namespace SolmeTix.Network.Core
 {
-    using SolmeTix.Trimming;
     public interface INetworkService
     {
         NetworkStatus LastNetworkStatus { get; }
@@ -8,7 +7,7 @@ namespace SolmeTix.Network.Core
         /// <summary>
         /// The event is kept through trimming even when no code subscribes to it directly.
         /// </summary>
-        [SolmeTix.Trimming.KeepForReflection]
+        [Preserve]
         event System.Action StatusChanged;
 
         NetworkStatus GetActualStatus();
